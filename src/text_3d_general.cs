@@ -15,11 +15,10 @@ public class text_3d_general : UnityEngine.MonoBehaviour
     {
         // Yaw follows the character's yaw plus 90 degrees, so the label stays turned a quarter
         // turn from its facing.
-        float targetY = UnityEngine.GameObject.Find("Toon_Prototype_1").transform.eulerAngles.y + 90;
-        UnityEngine.Vector3 angles = this.transform.eulerAngles;
+        UnityEngine.Vector3 angles = transform.eulerAngles;
         // Only Y changes; the label keeps its own X and Z tilt.
-        angles.y = targetY;
-        this.transform.eulerAngles = angles;
+        angles.y = UnityEngine.GameObject.Find("Toon_Prototype_1").transform.eulerAngles.y + 90;
+        transform.eulerAngles = angles;
     }
 
     public virtual void Main()
