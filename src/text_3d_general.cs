@@ -3,10 +3,6 @@ using System;
 [Serializable]
 public class text_3d_general : UnityEngine.MonoBehaviour
 {
-    public text_3d_general()
-    {
-    }
-
     public virtual void Start()
     {
     }
